@@ -60,7 +60,7 @@ public static class ValidatorExtensions
     public static IRuleBuilderInitial<T, QuantityDto> AllowNullOrZeroQuantity<T>(this IRuleBuilderInitial<T, QuantityDto> ruleBuilder)
     {
         // No NotNull rule, so a null quantity passes, and zero is allowed by the validator.
-        ruleBuilder.SetValidator(new QuantityValidator(allowZeroQty: true));
+        ruleBuilder.SetValidator(new QuantityValidator(allowZeroAmount: true));
         return ruleBuilder;
     }
 
