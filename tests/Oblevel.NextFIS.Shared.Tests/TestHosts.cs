@@ -2,6 +2,8 @@ using Microsoft.AspNetCore.Builder;
 using Microsoft.AspNetCore.Hosting;
 using Microsoft.AspNetCore.Hosting.Server;
 using Microsoft.AspNetCore.Hosting.Server.Features;
+using Microsoft.AspNetCore.Mvc.ApplicationParts;
+using System.Reflection;
 using Microsoft.AspNetCore.TestHost;
 using Microsoft.Extensions.Configuration;
 using Microsoft.Extensions.DependencyInjection;
@@ -54,5 +56,21 @@ internal static class TestHosts
     {
         var line = text.Split('\n').FirstOrDefault(l => l.StartsWith(series + " "));
         return line == null ? 0 : double.Parse(line[(series.Length + 1)..], System.Globalization.CultureInfo.InvariantCulture);
+    }
+
+    /// <summary>
+    /// Lets a host see only the named controllers of this assembly.
+    /// </summary>
+    public class ControllerPart(Type controller) : ApplicationPart, IApplicationPartTypeProvider
+    {
+        public static void Only(ApplicationPartManager manager, Type controller)
+        {
+            manager.ApplicationParts.Clear();
+            manager.ApplicationParts.Add(new ControllerPart(controller));
+        }
+
+        public override string Name => "Tests";
+
+        public IEnumerable<TypeInfo> Types => [controller.GetTypeInfo()];
     }
 }
