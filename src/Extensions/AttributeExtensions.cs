@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.Linq;
 using System.Reflection;
 
 namespace Oblevel.NextFIS.Shared.Extensions;
@@ -8,8 +9,9 @@ public static class AttributeExtensions
 {
     public static string GetDescription(this Enum value)
     {
-        // Falls back to the enum name when the member has no DescriptionAttribute.
-        if (value.GetType().GetMember(value.ToString())[0]
+        // Falls back to the enum name when no member or no DescriptionAttribute is found, as for
+        // combined flags or undefined values.
+        if (value.GetType().GetMember(value.ToString()).FirstOrDefault()
             .TryGetAttribute<DescriptionAttribute>(out var attribute))
             return attribute.Description;
 

@@ -47,8 +47,8 @@ public static class BuilderExtensions
     }
     
     /// <summary>
-    /// Opens a connection for each registered RabbitMQ factory whose URI starts with the RabbitMQ
-    /// connection string.
+    /// Opens, then closes, a connection for each registered RabbitMQ factory whose URI starts with
+    /// the RabbitMQ connection string.
     /// </summary>
     public static IApplicationBuilder UseCustomHealthChecks(this IApplicationBuilder app, IConfiguration configuration)
     {
@@ -59,7 +59,7 @@ public static class BuilderExtensions
             var dbConnectionString = configuration.GetConnectionString("RabbitMQ");
             if (connectionFactory.Uri.ToString().StartsWith(dbConnectionString))
             {
-                connectionFactory.CreateConnection();
+                using var connection = connectionFactory.CreateConnection();
             }
         }
 

@@ -74,9 +74,9 @@ public static class ValidatorExtensions
     private static bool ValidateCode39(string input)
     {
         // Only upper-case letters, digits and - . space $ / + % * are accepted, with at least one
-        // character, so "abc" and "" fail.
+        // character, so "abc", "" and null fail.
         const string code39Pattern = @"^[0-9A-Z\-. $/+%*]+$";
-        return Regex.IsMatch(input, code39Pattern);
+        return input != null && Regex.IsMatch(input, code39Pattern);
     }
 
     /// <summary>
@@ -95,8 +95,8 @@ public static class ValidatorExtensions
 
     private static bool ValidateHexadecimalColorFormat(string input)
     {
-        // Upper case only: "#A1B2C3" passes but "#a1b2c3" and "#FFF" fail.
+        // Upper case only: "#A1B2C3" passes but "#a1b2c3", "#FFF" and null fail.
         string pattern = @"^#([A-F0-9]{6})$";
-        return Regex.IsMatch(input, pattern);
+        return input != null && Regex.IsMatch(input, pattern);
     }
 }

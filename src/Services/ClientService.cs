@@ -37,11 +37,11 @@ namespace Oblevel.NextFIS.Shared.Services
             using (_logger.BeginScope("{Status}, {Client}, {ApiVersion}", status, client, apiVersion))
             {
                 // A missing status or a server error logs the full exception with stack trace;
-                // client errors log only the message.
+                // client errors log only the message. The message is a value, not a template.
                 if (!status.HasValue || status >= 500)
-                    _logger.LogError(exception, exception.Message, status, client, apiVersion);
+                    _logger.LogError(exception, "{Message}", exception.Message);
                 else
-                    _logger.LogError(exception.Message, status, client, apiVersion);
+                    _logger.LogError("{Message}", exception.Message);
             }
         }
 

@@ -50,9 +50,7 @@ namespace Oblevel.NextFIS.Shared.Swagger
 
             if (!string.IsNullOrEmpty(description))
             {
-                // The description is used as a format string, so braces in it are read as
-                // placeholders.
-                sb.AppendFormat(description);
+                sb.Append(description);
                 sb.AppendLine();
             }
 

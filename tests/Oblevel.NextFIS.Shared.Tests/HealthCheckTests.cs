@@ -70,6 +70,17 @@ public class HealthCheckTests : IAsyncLifetime
     }
 
     [Fact]
+    public async Task Each_MariaDb_check_uses_its_own_connection_string()
+    {
+        var configuration = Configuration(new() { ["ConnectionStrings:Closed"] = ClosedMariaDb });
+
+        var statuses = await CheckAsync(new ServiceCollection().AddHealthChecks()
+            .AddMariaDb(configuration).AddMariaDb(configuration, "Closed", "Closed MariaDB").Services);
+
+        Assert.Equal((HealthStatus.Healthy, HealthStatus.Unhealthy), (statuses["MariaDB"], statuses["Closed MariaDB"]));
+    }
+
+    [Fact]
     public async Task Empty_connection_strings_register_nothing()
     {
         var configuration = Configuration(new() { ["ConnectionStrings:MariaDB"] = "", ["ConnectionStrings:RabbitMQ"] = "" });

@@ -115,7 +115,8 @@ public class HelperTests
     {
         Assert.Equal("Still being packed", ShipmentState.Packing.GetDescription());
         Assert.Equal("Shipped", ShipmentState.Shipped.GetDescription());
-        Assert.Equal("Where a shipment is.", typeof(ShipmentState).GetDescription());
+        Assert.Equal("5", ((ShipmentState)5).GetDescription());
+        Assert.Equal("Where a shipment is {packed or shipped}.", typeof(ShipmentState).GetDescription());
         Assert.Equal("", typeof(Order).GetDescription());
     }
 

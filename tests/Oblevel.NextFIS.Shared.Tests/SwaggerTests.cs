@@ -26,7 +26,7 @@ public class ShipmentsController : ControllerBase
     public Shipment Get() => new();
 }
 
-[Description("Where a shipment is.")]
+[Description("Where a shipment is {packed or shipped}.")]
 public enum ShipmentState
 {
     [Description("Still being packed")]
@@ -85,7 +85,7 @@ public class SwaggerTests
         Assert.Equal(("date-time", "date"), (shipment.GetProperty("plannedAt").GetProperty("format").GetString(),
             shipment.GetProperty("shippedOn").GetProperty("format").GetString()));
         var stateDescription = schemas.GetProperty("ShipmentState").GetProperty("description").GetString()!.ReplaceLineEndings("\n");
-        Assert.Equal("Where a shipment is.\n* `Packing` - Still being packed\n* `Shipped` - Shipped\n", stateDescription);
+        Assert.Equal("Where a shipment is {packed or shipped}.\n* `Packing` - Still being packed\n* `Shipped` - Shipped\n", stateDescription);
         Assert.Contains("* `ResourceMissing` - The ID", schemas.GetProperty("ApiProblemDetails").GetProperty("properties")
             .GetProperty("code").GetProperty("description").GetString());
         Assert.Contains("/swagger/v1/swagger.json", ui);

@@ -51,8 +51,10 @@ public class ValidatorTests
         { "negative optional", o => o.Optional = new(-1, "kg"), ["Optional.Amount"] },
         { "lower-case code 39", o => o.Barcode = "ab-12", ["Barcode"] },
         { "empty code 39", o => o.Barcode = "", ["Barcode"] },
+        { "null code 39", o => o.Barcode = null, ["Barcode"] },
         { "lower-case colour", o => o.Color = "#a1b2c3", ["Color"] },
         { "short colour", o => o.Color = "#FFF", ["Color"] },
+        { "null colour", o => o.Color = null, ["Color"] },
     };
 
     [Theory]

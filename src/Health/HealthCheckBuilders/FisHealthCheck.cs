@@ -38,12 +38,12 @@ public class FisHealthCheck: IHealthCheck
         {
             var httpClient = _httpClientFactory.CreateClient();
             var json = JsonConvert.SerializeObject(new { username = "healthcheck", password = "" });
-            var content = new StringContent(
+            using var content = new StringContent(
                 json,
                 Encoding.UTF8,
                 "application/json");
             var uri = new Uri(_uriString + "/auth_a/login");
-            var response = await httpClient.PostAsync(uri, content, cancellationToken);
+            using var response = await httpClient.PostAsync(uri, content, cancellationToken);
 
             // A 400 still means the API answered and rejected the credentials, so it counts as
             // healthy, as 200 does.

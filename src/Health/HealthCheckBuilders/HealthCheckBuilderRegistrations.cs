@@ -33,10 +33,10 @@ public static class HealthCheckBuilderRegistrations
         return builder.AddConnectionStringBasedHealthCheck(configuration, key, (b, c) =>
         {
             tags = tags.MergeTags("database");
-            // Registered as a singleton holding the connection string, so each health run reuses
-            // the same instance.
-            b.Services.AddSingleton((_) => new MariaDbHealthCheck(c));
-            return b.Add(new HealthCheckRegistration(name, sp => sp.GetRequiredService<MariaDbHealthCheck>(), failureStatus, tags, timeout));
+            // Registered as a singleton keyed by the check's name and holding the connection string,
+            // so each health run reuses the same instance and each check keeps its own database.
+            b.Services.AddKeyedSingleton(name, (_, _) => new MariaDbHealthCheck(c));
+            return b.Add(new HealthCheckRegistration(name, sp => sp.GetRequiredKeyedService<MariaDbHealthCheck>(name), failureStatus, tags, timeout));
         });
     }
 
