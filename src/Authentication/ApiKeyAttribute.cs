@@ -35,10 +35,10 @@ namespace Oblevel.NextFIS.Shared.Authentication
             // Only an AllowAnonymous placed directly on the action method skips the key check. The
             // exact-type test does not match derived attributes such as this one. The cast assumes
             // a controller action.
-            var anonymousAttribute = ((ControllerActionDescriptor)context.ActionDescriptor).MethodInfo.CustomAttributes
+            var hasAnonymousAttribute = ((ControllerActionDescriptor)context.ActionDescriptor).MethodInfo.CustomAttributes
                 .Any(a => a.AttributeType == typeof(AllowAnonymousAttribute));
 
-            if (anonymousAttribute)
+            if (hasAnonymousAttribute)
             {
                 // Anonymous calls still get empty UserId, Name and Email claims, so code reading
                 // them finds them present.

@@ -14,8 +14,8 @@ namespace Oblevel.NextFIS.Shared.Converters
         {
         }
 
-        private static Type CreateConverterType(Type enumConverter)
-            => typeof(EnumAsNumberConverter<>).MakeGenericType(new[] { enumConverter });
+        private static Type CreateConverterType(Type enumType)
+            => typeof(EnumAsNumberConverter<>).MakeGenericType(new[] { enumType });
     }
 
     public class EnumAsNumberConverter<TEnum> : JsonConverter<TEnum> where TEnum : Enum

@@ -25,9 +25,9 @@ namespace Oblevel.NextFIS.Shared.Converters
         public override JsonConverter CreateConverter(Type typeToConvert, JsonSerializerOptions options)
         {
             // The direct base type is used only to satisfy the inner converter's type constraint.
-            var base_ = typeToConvert.BaseType;
+            var baseType = typeToConvert.BaseType;
             return (JsonConverter)Activator
-                .CreateInstance(typeof(JsonIgnoreInDerivedConverterInner<,>).MakeGenericType(base_, typeToConvert));
+                .CreateInstance(typeof(JsonIgnoreInDerivedConverterInner<,>).MakeGenericType(baseType, typeToConvert));
         }
 
         private static bool HasJsonIgnoreInDerivedAttribute(Type type)

@@ -28,10 +28,10 @@ public class ApiBadRequestDetails : ApiProblemDetails
     {
         // Every model-state key that has errors gets an entry, and the messages keep their order.
         // Keys with no errors are left out.
-        foreach (var x in context.ModelState)
+        foreach (var entry in context.ModelState)
         {
-            var key = x.Key;
-            var errors = x.Value.Errors;
+            var key = entry.Key;
+            var errors = entry.Value.Errors;
 
             if (errors != null && errors.Count > 0)
             {

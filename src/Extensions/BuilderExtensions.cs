@@ -56,8 +56,8 @@ public static class BuilderExtensions
         foreach (var connectionFactoryFunc in connectionFactoryFuncs)
         {
             var connectionFactory = connectionFactoryFunc();
-            var dbConnectionString = configuration.GetConnectionString("RabbitMQ");
-            if (connectionFactory.Uri.ToString().StartsWith(dbConnectionString))
+            var rabbitMqConnectionString = configuration.GetConnectionString("RabbitMQ");
+            if (connectionFactory.Uri.ToString().StartsWith(rabbitMqConnectionString))
             {
                 using var connection = connectionFactory.CreateConnection();
             }

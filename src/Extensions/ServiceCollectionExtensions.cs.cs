@@ -27,12 +27,12 @@ public static class ServiceCollectionExtensions // NOSONAR
     /// </summary>
     private static GeneralMiddlewarePrometheusService? _errorMiddlewarePrometheusService;
 
-    private static GeneralMiddlewarePrometheusService ResolveErrorMiddlewarePrometheusService(IServiceProvider sc)
+    private static GeneralMiddlewarePrometheusService ResolveErrorMiddlewarePrometheusService(IServiceProvider sp)
     {
         // The check and the assignment are not atomic, so two resolutions at the same moment can
         // each create an instance; the last one assigned is kept.
         return _errorMiddlewarePrometheusService
-            ?? (_errorMiddlewarePrometheusService = new GeneralMiddlewarePrometheusService(sc.GetRequiredService<IMetricFactory>(), sc.GetRequiredService<IConfiguration>()));
+            ?? (_errorMiddlewarePrometheusService = new GeneralMiddlewarePrometheusService(sp.GetRequiredService<IMetricFactory>(), sp.GetRequiredService<IConfiguration>()));
     }
 
 

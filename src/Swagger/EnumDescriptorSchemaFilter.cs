@@ -20,12 +20,12 @@ namespace Oblevel.NextFIS.Shared.Swagger
         public void Apply(OpenApiSchema schema, SchemaFilterContext context)
         {
             var typeInfo = context.Type;
-            var parameterInfo = context.MemberInfo;
+            var memberInfo = context.MemberInfo;
 
             // A string property names its enum through StringAsEnumAttribute; the enum's own
             // values are then listed in the string's description.
             if (typeInfo == typeof(string) &&
-                parameterInfo.TryGetAttribute<StringAsEnumAttribute>(out var attribute))
+                memberInfo.TryGetAttribute<StringAsEnumAttribute>(out var attribute))
             {
                 schema.Description = BuildDescription(attribute.EnumType);
             }
@@ -54,10 +54,10 @@ namespace Oblevel.NextFIS.Shared.Swagger
                 sb.AppendLine();
             }
 
-            foreach (var enumerator in enums)
+            foreach (var enumValue in enums)
             {
-                var enumName = enumerator.ToString();
-                var descr = (enumerator as Enum).GetDescription();
+                var enumName = enumValue.ToString();
+                var descr = (enumValue as Enum).GetDescription();
 
                 // Each member renders as a Markdown bullet, e.g. "* `Open` - Still editable".
                 sb.AppendFormat("* `{0}` - {1}", enumName, descr);
