@@ -45,8 +45,7 @@ public class MobileLogDto
     public static string GetLogMessageTemplate()
     {
         var properties = typeof(MobileLogDto).GetProperties().Select(propertyInfo => propertyInfo.Name);
-        var enumerable = properties.Select(s => "{" + s + "}");
-        return string.Join(",", enumerable);
+        return string.Join(",", properties.Select(s => "{" + s + "}"));
     }
 
     /// <summary>
@@ -56,7 +55,6 @@ public class MobileLogDto
     public object[] GetLogProperties()
     {
         var properties = typeof(MobileLogDto).GetProperties();
-        var propertyValues = properties.Select(s => s.GetValue(this)).ToArray();
-        return propertyValues;
+        return properties.Select(s => s.GetValue(this)).ToArray();
     }
 }

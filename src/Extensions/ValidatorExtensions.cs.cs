@@ -68,7 +68,7 @@ public static class ValidatorExtensions
        this IRuleBuilder<T, string> ruleBuilder,
        string? message = null)
     {
-        return ruleBuilder.Must(ValidateCode39).WithMessage(message != null ? message : $"The value must be a valid Code 39 string.");
+        return ruleBuilder.Must(ValidateCode39).WithMessage(message != null ? message : "The value must be a valid Code 39 string.");
     }
 
     private static bool ValidateCode39(string input)
@@ -90,7 +90,7 @@ public static class ValidatorExtensions
         string? message = null)
     {
         return ruleBuilder.Must(ValidateHexadecimalColorFormat)
-            .WithMessage(message ?? $"Value must be in valid hexadecimal color format.");
+            .WithMessage(message ?? "Value must be in valid hexadecimal color format.");
     }
 
     private static bool ValidateHexadecimalColorFormat(string input)

@@ -41,7 +41,7 @@ public class ErrorHandlerMiddleware(RequestDelegate next, IClientService clientS
             var problemDetails = new ApiProblemDetails
             {
                 Code = ApiErrorCodes.Unspecified.ToString(),
-                Instance = context.Request.HttpContext.Request.Path,
+                Instance = context.Request.Path,
                 Detail = e.Message
             };
             // Must run before logging and SetResponse, which read the Status it fills in.

@@ -15,7 +15,7 @@ namespace Oblevel.NextFIS.Shared.Services
 
         public GeneralMiddlewarePrometheusService(IMetricFactory metricFactory, IConfiguration configuration)
         {
-            var appPrefixKey = $"Metrics:AppPrefix";
+            var appPrefixKey = "Metrics:AppPrefix";
             // A configured prefix is lower-cased; without one, "nextfis" is used, e.g.
             // "nextfis_all_request".
             var appPrefix = configuration[appPrefixKey] == null ? AppPrefix : configuration[appPrefixKey].ToLower();
@@ -62,8 +62,7 @@ namespace Oblevel.NextFIS.Shared.Services
             _counterLongRunning.Inc(0);
 
             //init counts for ImportErrors with 0
-            var enumvalues = Enum.GetValues(typeof(ImportDataType));
-            foreach (ImportDataType enumValue in enumvalues)
+            foreach (ImportDataType enumValue in Enum.GetValues(typeof(ImportDataType)))
             {
                 // Every import type gets a zero series, so a type with no errors still appears
                 // instead of being absent.

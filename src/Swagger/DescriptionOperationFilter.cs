@@ -1,6 +1,5 @@
 namespace Oblevel.NextFIS.Shared.Swagger
 {
-    using Microsoft.AspNetCore.Mvc;
     using Microsoft.AspNetCore.Mvc.Controllers;
     using Microsoft.OpenApi.Models;
     using Swashbuckle.AspNetCore.Annotations;
@@ -36,7 +35,7 @@ namespace Oblevel.NextFIS.Shared.Swagger
                         // Response keys are status code strings, so the code is converted with
                         // ToString, e.g. 404 matches key "404".
                         var responseType = operation.Responses
-                                                    .FirstOrDefault(r => r.Key == ((ProducesResponseTypeAttribute)responseAttribute).StatusCode.ToString());
+                                                    .FirstOrDefault(r => r.Key == responseAttribute.StatusCode.ToString());
                         // A default pair has a null Value when no response exists for that code;
                         // an empty description leaves the generated one in place.
                         if (responseType.Value != null && !string.IsNullOrEmpty(responseAttribute.Description))

@@ -17,7 +17,6 @@ public class MariaDbHealthCheck: IHealthCheck
     
     public async Task<HealthCheckResult> CheckHealthAsync(HealthCheckContext context, CancellationToken cancellationToken = new CancellationToken())
     {
-        await Task.CompletedTask;
         if (string.IsNullOrEmpty(_connectionString))
             return HealthCheckResult.Unhealthy("Missing connection string");
 
@@ -42,7 +41,7 @@ public class MariaDbHealthCheck: IHealthCheck
         }
         catch (Exception e)
         {
-            return HealthCheckResult.Unhealthy($"MariaDB connection is unhealthy", e);
+            return HealthCheckResult.Unhealthy("MariaDB connection is unhealthy", e);
         }
     }
 }
