@@ -4,6 +4,7 @@ using System.Linq;
 using System.Security.Claims;
 using System.Threading.Tasks;
 using Microsoft.AspNetCore.Authorization;
+using Microsoft.AspNetCore.Http;
 using Microsoft.AspNetCore.Mvc;
 using Microsoft.AspNetCore.Mvc.Controllers;
 using Microsoft.AspNetCore.Mvc.Filters;
@@ -56,7 +57,7 @@ namespace Oblevel.NextFIS.Shared.Authentication
                 {
                     context.Result = new ContentResult
                     {
-                        StatusCode = 401,
+                        StatusCode = StatusCodes.Status401Unauthorized,
                         Content = Properties.Resources.Error_ApiKeyWasNotProvided
                     };
                     return;
@@ -75,7 +76,7 @@ namespace Oblevel.NextFIS.Shared.Authentication
                 {
                     context.Result = new ContentResult
                     {
-                        StatusCode = 401, Content = Properties.Resources.Error_ApiKeyNotValid
+                        StatusCode = StatusCodes.Status401Unauthorized, Content = Properties.Resources.Error_ApiKeyNotValid
                     };
                     return;
                 }
